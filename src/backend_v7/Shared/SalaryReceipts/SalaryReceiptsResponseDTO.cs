@@ -1,0 +1,10 @@
+namespace Ports.HumanResources.Shared.SalaryReceipts;
+
+public class SalaryReceiptsResponseDTO
+{
+    public int CompanyId { get; set; }
+    public int EmployeeId { get; set; }
+    public DateTime Period { get; set; }
+    public byte[]? File { get; set; }
+    public string EmployeeDenomination { get; set; }
+}

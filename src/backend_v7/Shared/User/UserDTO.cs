@@ -1,0 +1,4 @@
+namespace Ports.HumanResources.Shared.User;
+
+public class UserDTO : MasterDTO
+{ }

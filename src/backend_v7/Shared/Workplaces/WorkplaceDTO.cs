@@ -1,0 +1,4 @@
+namespace Ports.HumanResources.Shared.Workplaces;
+
+public class WorkplaceDTO : MasterDTO
+{ }

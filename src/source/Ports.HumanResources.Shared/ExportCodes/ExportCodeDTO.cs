@@ -1,0 +1,9 @@
+namespace Ports.HumanResources.Shared.ExportCodes
+{
+    public class ExportCodeDTO : MasterDTO
+    {
+        public ExportCodeDTO()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ports.HumanResources.Shared.Module
+{
+    public class ModuleDTO
+    {
+        public bool IsActive { get; set; }
+    }
+}

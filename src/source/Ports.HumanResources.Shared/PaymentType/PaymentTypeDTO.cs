@@ -1,0 +1,9 @@
+namespace Ports.HumanResources.Shared.PaymentType
+{
+    public class PaymentTypeDTO : MasterDTO
+    {
+        public PaymentTypeDTO()
+        {
+        }
+    }
+}
