@@ -1,0 +1,8 @@
+using Ports.HumanResources.Shared.SalarySettlement;
+
+namespace Ports.HumanResources.Shared.Conventions
+{
+    public class ConventionConceptDTO : SettlementConceptDTO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ports.HumanResources.Shared.EmployeesPrenominatedMessages
+{
+    public class EmployeeMessagePrenominatedDTO
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Ports.HumanResources.Shared;
+
+public interface IMasterModel
+{ }
