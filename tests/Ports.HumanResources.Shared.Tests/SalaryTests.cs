@@ -85,6 +85,7 @@ public class SalaryTests
         Assert.Equal("20 ", Display(20m, Enumerators.ConceptUnit.Days));
         Assert.Equal("8.5 Horas", Display(8.5m, Enumerators.ConceptUnit.Hours));
         Assert.Equal("1500.25 $", Display(1500.254m, Enumerators.ConceptUnit.Value));
+        Assert.Equal("10 ", new SalaryReceiptConceptResponse { UnitValue = 10m }.UnitDisplay);
     }
 
     [Fact]

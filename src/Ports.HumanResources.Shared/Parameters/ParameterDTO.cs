@@ -50,7 +50,8 @@ namespace Ports.HumanResources.Shared.Parameters
                     if (
                          int.TryParse(arrayDate[0], out int day) &&
                          int.TryParse(arrayDate[1], out int month) &&
-                         int.TryParse(arrayDate[2], out int year)
+                         int.TryParse(arrayDate[2], out int year) &&
+                         year is >= 1 and <= 9999 && month is >= 1 and <= 12 && day >= 1 && day <= DateTime.DaysInMonth(year, month)
                          )
                     {
                         return new DateTime(year, month, day);

@@ -115,7 +115,7 @@ public class SalaryReceiptConceptResponse
         {
             string unit = Math.Round(UnitValue ?? 0, 2) + " ";
 
-            unit += this.Unit == (short)Enumerators.ConceptUnit.Percentage ? "%" : this.Unit == (short)Enumerators.ConceptUnit.Days ? "" : rm.GetString(Enum.GetName((Enumerators.ConceptUnit)this.Unit.Value) ?? "");
+            unit += this.Unit == (short)Enumerators.ConceptUnit.Percentage ? "%" : this.Unit == (short)Enumerators.ConceptUnit.Days || this.Unit == null ? "" : rm.GetString(Enum.GetName((Enumerators.ConceptUnit)this.Unit.Value) ?? "");
 
             return unit;
         }
