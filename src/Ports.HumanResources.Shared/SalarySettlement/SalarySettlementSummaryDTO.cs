@@ -1,3 +1,5 @@
+using Ports.HumanResources.Shared.Enums;
+
 namespace Ports.HumanResources.Shared.SalarySettlement;
 
 public class SalarySettlementSummaryDTO
@@ -15,7 +17,7 @@ public class SalarySettlementSummaryDTO
     public decimal? NetAmount { get; set; }
 
     public List<SalarySettlementDetailDTO> ConceptsDetail { get; set; }
-    public bool HaveError => ConceptsDetail != null && ConceptsDetail.Count > 0 && (ConceptsDetail.Any(y => y.CalculationResult == 2));
+    public bool HaveError => ConceptsDetail != null && ConceptsDetail.Count > 0 && ConceptsDetail.Any(y => y.CalculationResult == (short)Enumerators.CalculationResult.Error);
 
     public bool Settled { get; set; }
 }
