@@ -87,10 +87,7 @@ public class GenerateSalaryReceiptResponse
     {
         get
         {
-            var total = this.Remunerative + this.NonRemunerative;
-            var fullTotal = total - this.Discount;
-
-            return fullTotal + Other;
+            return this.Remunerative + this.NonRemunerative - this.Discount + this.Other;
         }
     }
 
